@@ -29,8 +29,7 @@ public static class ParserServer
         }
         catch (WebException)
         {
-            // Remove what the failed download left
-            File.Delete(file);
+            // The client leaves no file when the download fails, which MainForm reports
         }
     }
 
